@@ -65,7 +65,7 @@ public class StatusTests
         {
             string[] headers = row.Headers();
             Assert.Equal(row.Count, headers.Length);
-            Assert.Equal(row.Last, headers[headers.Length - 1].Trim());
+            Assert.Equal(row.Last, headers[headers.Length - 1]);
             Assert.NotSame(headers, row.Headers());
         }
     }
