@@ -108,12 +108,8 @@ namespace AuctionManagerResources
 		/// </summary>
 		public Images()
 		{//constructor!
-			Assembly assembly = null;
-			int icon_number;
-			Exception exception = null;
-
 			////load image resources (names are case sensitive!)
-			assembly = Assembly.GetExecutingAssembly();
+			Assembly assembly = Assembly.GetExecutingAssembly();
 			// The loads run in a fixed order inside one try block. If a resource is missing or
 			// unreadable, every field after it keeps its default null, including all the tray
 			// icons, and users of those fields must cope with null.
@@ -221,24 +217,21 @@ namespace AuctionManagerResources
 				icon_offline = new Icon(assembly.GetManifestResourceStream("am_offline.ico"));
 				icon_notification = new Icon(assembly.GetManifestResourceStream("am_notification.ico"));
 
-				// The field starts out null, and Array.Resize on a null array creates a new array.
-				// This gives 8 slots for the animation frames.
-				Array.Resize<Icon>(ref icon_processing, 8);
+				// One slot for each of the eight animation frames.
+				icon_processing = new Icon[8];
 
 				// Resource names are numbered from 1 while the array is indexed from 0. For
 				// example, slot 0 loads am_processing1.ico and slot 7 loads am_processing8.ico.
-				for (icon_number = 0; icon_number < icon_processing.Length; ++icon_number)
+				for (int icon_number = 0; icon_number < icon_processing.Length; ++icon_number)
 				{
 					// All eight numbered icons must be embedded. A gap stops the loop and leaves
 					// that slot and all later slots null.
 					icon_processing[icon_number] = new Icon(assembly.GetManifestResourceStream("am_processing" + (icon_number + 1) + ".ico"));
 				}
 			}
-			catch (Exception exception2)
+			catch (Exception exception)
 			{
-				// The exception is stored only so its text can be shown. It is not rethrown.
-				exception = exception2;
-
+				// The exception is only shown. It is not rethrown.
 				MessageBox.Show("An error occured loading the resrouces.\nError: " + exception.ToString(), "Error Loading Resources");
 			}
 		}
