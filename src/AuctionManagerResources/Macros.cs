@@ -1,5 +1,3 @@
-using System;
-
 namespace AuctionManagerResources
 {
 	public class Macros
@@ -10,11 +8,9 @@ namespace AuctionManagerResources
 		/// </summary>
 		public static string[] Strings()
 		{
-			string[] strings = null;
-
 			// The size must equal the number of assignments below. An extra assignment throws
 			// IndexOutOfRangeException, and a missing one leaves a null entry at the end.
-			Array.Resize<string>(ref strings, 37);
+			string[] strings = new string[37];
 
 			// The order is Card fields, then Sale fields, then shop and company values, then User
 			// values. Every token is wrapped in square brackets.
