@@ -16,25 +16,25 @@ namespace Trademe
         public static string FromType(int s)
         {
             string val;
-            if ((s == Feedback.Negative))
+            if (s == Feedback.Negative)
             {
                 val = FeedbackText.Negative;
             }
             else
             {
-                if ((s == Feedback.Positive))
+                if (s == Feedback.Positive)
                 {
                     val = FeedbackText.Positive;
                 }
                 else
                 {
-                    if ((s == Feedback.Neutral))
+                    if (s == Feedback.Neutral)
                     {
                         val = FeedbackText.Neutral;
                     }
                     else
                     {
-                        if ((s == Feedback.CustomerService))
+                        if (s == Feedback.CustomerService)
                         {
                             val = FeedbackText.CustomerService;
                         }
