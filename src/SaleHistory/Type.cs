@@ -29,19 +29,14 @@ namespace SaleHistory
         /// </summary>
         public static string GenerateLabel(DataRow row, DataTable users, DataTable emailsSent, DataTable emailsSentAttachments, bool restrictLength, bool isServiceOrder)
         {
-            // PAID is the zero baseline. A value at or above it counts as a payment, and a value
-            // below it counts as a refund, shown as a positive amount. For example, a Value of
-            // -12.50 gives a refund of 12.50.
-            int PAID = 0;
             decimal total = 0;
-            string result = null;
+            string result = "";
             string username = null;
             string occurance = null;
             DataRow[] userRow = null;
             DataRow[] sentAttachments = null;
             DataRow[] sentEmails = null;
 
-            result = "";
             try
             {
                 result += string.Format("{0:dd/MM/yy}", Ddb.GetDateTimeValue(row, "Date"));
@@ -121,10 +116,13 @@ namespace SaleHistory
                     }
                     else if (type == PaymentApplied)
                     {
-                        if (total >= (decimal)PAID)
+                        // A Value at or above zero counts as a payment, and a value below zero
+                        // counts as a refund, shown as a positive amount. For example, a Value of
+                        // -12.50 gives a refund of 12.50.
+                        if (total >= 0)
                             result += Strings.Decimal2DollarString(total) + " applied";
                         else
-                            result += Strings.Decimal2DollarString(((decimal)PAID - total)) + " refunded";
+                            result += Strings.Decimal2DollarString(-total) + " refunded";
                         if (username.Length > 0)
                             result += " by " + username;
                         if (occurance.Length > 0)
@@ -177,11 +175,8 @@ namespace SaleHistory
         //--------------------------------------------------------------
         public static string GenerateCreatedByLabel(DataRow sale, DataTable users, bool restrictLength)
         {
-            string result = null;
-            DataRow[] userRow = null;
-
-            result = "";
-            userRow = users.Select("ID = " + Ddb.GetIntValue(sale, "CreatedBy", -1));
+            string result = "";
+            DataRow[] userRow = users.Select("ID = " + Ddb.GetIntValue(sale, "CreatedBy", -1));
             if (userRow.Length > 0)
             {
                 result += string.Format("{0:dd/MM/yy}", Ddb.GetDateTimeValue(sale, "Date"));
@@ -196,11 +191,8 @@ namespace SaleHistory
         //--------------------------------------------------------------
         public static string GenerateLastEditedByLabel(DataRow sale, DataTable users, bool restrictLength)
         {
-            string result = null;
-            DataRow[] userRow = null;
-
-            result = "";
-            userRow = users.Select("ID = " + Ddb.GetIntValue(sale, "LastEditedBy", -1));
+            string result = "";
+            DataRow[] userRow = users.Select("ID = " + Ddb.GetIntValue(sale, "LastEditedBy", -1));
             if (userRow.Length > 0)
             {
                 result += string.Format("{0:dd/MM/yy}", Ddb.GetDateTimeValue(sale, "LastEdited"));
