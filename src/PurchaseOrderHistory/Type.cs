@@ -1,3 +1,7 @@
+using System;
+using System.Data;
+using Utilities;
+
 namespace PurchaseOrderHistory
 {
     public class Type
@@ -8,40 +12,36 @@ namespace PurchaseOrderHistory
         public static int Edited = 3;
         public static int Unknown = -1;
 
-        public static string GenerateLabel(System.Data.DataRow row, System.Data.DataTable users)
+        public static string GenerateLabel(DataRow row, DataTable users)
         {
-            string the_label = null;
+            string the_label = "";
             int type;
-            System.Data.DataRow[] drs = null;
+            DataRow[] userRow = null;
             string changedby;
             string changenote;
-            decimal num;
-            changedby = null;
-            changenote = null;
+            decimal value;
             try
             {
-                the_label = "";
-                System.DateTime date_time = Utilities.Ddb.GetDateTimeValue(row, "Date");
-                System.DateTime value = Utilities.Ddb.GetDateTimeValue(row, "Date");
+                DateTime date_time = Ddb.GetDateTimeValue(row, "Date");
                 // Example: 14:05 on 3 March 2024 gives "03/03/24 02:05 pm"; "t" yields only "A" or
                 // "P", and the literal "m" completes "am" or "pm".
-                the_label = the_label + string.Format("{0:dd/MM/yy}", value) + " " + string.Format("{0:hh:mm t}m", date_time).ToLower();
+                the_label = the_label + string.Format("{0:dd/MM/yy}", date_time) + " " + string.Format("{0:hh:mm t}m", date_time).ToLower();
                 the_label += ": ";
-                type = Utilities.Ddb.GetIntValue(row, "Type");
+                type = Ddb.GetIntValue(row, "Type");
                 // A negative type skips the user lookup and shows the stored label as it stands.
                 if (type >= 0)
                 {
                     // The user ID is concatenated straight into the filter expression, so a DBNull
                     // UserID produces "ID = " and Select throws into the catch below.
-                    drs = users.Select("ID = " + row["UserID"]);
+                    userRow = users.Select("ID = " + row["UserID"]);
                     // A missing user, or more than one match, leaves the name empty rather than
                     // failing.
-                    changedby = "" + (drs.Length == 1 ? drs[0]["Username"] : "");
+                    changedby = "" + (userRow.Length == 1 ? userRow[0]["Username"] : "");
                     changenote = "" + row["Label"];
-                    num = Utilities.Ddb.GetDecimalValue(row, "Value");
+                    value = Ddb.GetDecimalValue(row, "Value");
                     if (type == StatusChange)
                     {
-                        the_label = the_label + "Status: " + PurchaseOrder.StatusText.FromStatus(Utilities.Ddb.GetIntValue(row, "TargetID")) + " (Changed by " + changedby;
+                        the_label = the_label + "Status: " + PurchaseOrder.StatusText.FromStatus(Ddb.GetIntValue(row, "TargetID")) + " (Changed by " + changedby;
                         if (changenote.Length > 0)
                             the_label = the_label + ", " + changenote;
                         the_label += ")";
@@ -49,7 +49,7 @@ namespace PurchaseOrderHistory
                     else if (type == ItemsReceived)
                     {
                         // The cast truncates toward zero, so 99.9 displays as 99%.
-                        the_label = the_label + "Items Received (" + (int)num + "%)";
+                        the_label = the_label + "Items Received (" + (int)value + "%)";
                         if (changedby.Length > 0)
                             the_label = the_label + " by " + changedby;
                         if (changenote.Length > 0)
@@ -75,9 +75,9 @@ namespace PurchaseOrderHistory
                         the_label = the_label + "UNKNOWN (" + type + ", " + changenote + ", " + changedby + ")";
                 }
                 else
-                    the_label = the_label + "" + row["Label"];
+                    the_label = the_label + row["Label"];
             }
-            catch (System.Exception ex)
+            catch (Exception ex)
             {
                 // Any failure keeps the text built so far and appends the exception, so a history
                 // line is always returned.
@@ -86,38 +86,32 @@ namespace PurchaseOrderHistory
             return the_label;
         }
 
-        public static string GenerateCreatedByLabel(System.Data.DataRow purchase_order, System.Data.DataTable users)
+        public static string GenerateCreatedByLabel(DataRow purchase_order, DataTable users)
         {
-            string the_label = null;
-            System.Data.DataRow[] drs = null;
-            the_label = "";
+            string the_label = "";
             // A missing CreatedBy reads as -1, which matches no user, so the label stays empty.
-            drs = users.Select("ID = " + Utilities.Ddb.GetIntValue(purchase_order, "CreatedBy", -1));
-            if (drs.Length > 0)
+            DataRow[] userRow = users.Select("ID = " + Ddb.GetIntValue(purchase_order, "CreatedBy", -1));
+            if (userRow.Length > 0)
             {
-                System.DateTime date_time = Utilities.Ddb.GetDateTimeValue(purchase_order, "Date");
+                DateTime date_time = Ddb.GetDateTimeValue(purchase_order, "Date");
                 the_label = the_label + string.Format("{0:dd/MM/yy}", date_time);
-                System.DateTime value = Utilities.Ddb.GetDateTimeValue(purchase_order, "Date");
-                the_label = the_label + " " + string.Format("{0:hh:mm t}m", value).ToLower();
-                the_label = the_label + ": Created by " + drs[0]["Username"] + ".";
+                the_label = the_label + " " + string.Format("{0:hh:mm t}m", date_time).ToLower();
+                the_label = the_label + ": Created by " + userRow[0]["Username"] + ".";
             }
             return the_label;
         }
 
-        public static string GenerateLastEditedByLabel(System.Data.DataRow purchase_order, System.Data.DataTable users)
+        public static string GenerateLastEditedByLabel(DataRow purchase_order, DataTable users)
         {
-            string the_label = null;
-            System.Data.DataRow[] drs = null;
-            the_label = "";
+            string the_label = "";
             // A missing LastEditedBy reads as -1, which matches no user, so the label stays empty.
-            drs = users.Select("ID = " + Utilities.Ddb.GetIntValue(purchase_order, "LastEditedBy", -1));
-            if (drs.Length > 0)
+            DataRow[] userRow = users.Select("ID = " + Ddb.GetIntValue(purchase_order, "LastEditedBy", -1));
+            if (userRow.Length > 0)
             {
-                System.DateTime date_time = Utilities.Ddb.GetDateTimeValue(purchase_order, "LastEdited");
+                DateTime date_time = Ddb.GetDateTimeValue(purchase_order, "LastEdited");
                 the_label = the_label + string.Format("{0:dd/MM/yy}", date_time);
-                System.DateTime value = Utilities.Ddb.GetDateTimeValue(purchase_order, "LastEdited");
-                the_label = the_label + " " + string.Format("{0:hh:mm t}m", value).ToLower();
-                the_label = the_label + ": Last edited by " + drs[0]["Username"] + ".";
+                the_label = the_label + " " + string.Format("{0:hh:mm t}m", date_time).ToLower();
+                the_label = the_label + ": Last edited by " + userRow[0]["Username"] + ".";
             }
             return the_label;
         }
@@ -126,8 +120,7 @@ namespace PurchaseOrderHistory
         {
             // Both alternatives test StatusChange, so the expression matches status-change rows
             // whose TargetID equals the given status.
-            string the_expression = "((Type = " + StatusChange + ") OR (Type = " + StatusChange + ")) AND (TargetID = " + status + ")";
-            return the_expression;
+            return "((Type = " + StatusChange + ") OR (Type = " + StatusChange + ")) AND (TargetID = " + status + ")";
         }
     }
 }
